@@ -11,11 +11,12 @@ namespace occorrenzeVocali
             int[] risultati = new int[5];
             string stringa;
 
-            // ReadLine returns null at end of input; the loop then keeps prompting.
+            // ReadLine returns null at end of input; the program then ends without a table.
             do
             {
                 Console.Write("Inserire una stringa non vuota: ");
                 stringa = Console.ReadLine();
+                if (stringa == null) return;
             } while (String.IsNullOrEmpty(stringa));
 
 

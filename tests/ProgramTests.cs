@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace occorrenzeVocali.Tests
@@ -25,6 +26,12 @@ namespace occorrenzeVocali.Tests
             string[] righe = Esegui("\nAiuola, Ape!\n").Split(Environment.NewLine);
             Assert.Equal(new[] { Prompt + Prompt, "Vocale    Occorrenze", "====================",
                 "   a           3", "   e           1", "   i           1", "   o           1", "   u           1", "" }, righe);
+        }
+
+        [Fact(Timeout = 10000)]
+        public async Task FinisceSenzaTabellaAllaFineDellInput()
+        {
+            Assert.Equal(Prompt + Prompt, await Task.Run(() => Esegui("\n")));
         }
     }
 }
